@@ -1,0 +1,6 @@
+namespace CTP
+{
+    public delegate void RtnFromBankToFutureByBank(
+                ThostFtdcRspTransferField pRspTransfer  //转账结果通知
+            );
+}

@@ -1,0 +1,6 @@
+namespace CTP 
+{ 
+    public delegate void RtnFromFutureToBankByBank(
+                ThostFtdcRspTransferField pRspTransfer //转账结果通知
+            );
+}

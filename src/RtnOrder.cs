@@ -1,0 +1,6 @@
+namespace CTP
+{
+    public delegate void RtnOrder(
+            ThostFtdcOrderField pOrder //报单通知
+        );
+}

@@ -1,0 +1,6 @@
+namespace CTP
+{
+    public delegate void RtnQueryBankBalanceByFuture(
+            ThostFtdcNotifyQueryAccountField pNotifyQueryAccount //查询银行余额
+        );
+}

@@ -1,0 +1,6 @@
+namespace CTP 
+{ 
+    public delegate void RtnRepealFromBankToFutureByFuture(
+                ThostFtdcRspRepealField pRspRepeal  //冲正通知
+            );
+}

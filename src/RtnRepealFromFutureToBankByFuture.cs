@@ -1,0 +1,6 @@
+namespace CTP 
+{ 
+    public delegate void RtnRepealFromFutureToBankByFuture( 
+                ThostFtdcRspRepealField pRspRepeal  //冲正结果通知
+            );
+}

@@ -1,0 +1,6 @@
+namespace CTP
+{
+    public delegate void RtnTrade(
+            ThostFtdcTradeField pTrade //成交通知
+        );
+}
